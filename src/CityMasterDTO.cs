@@ -1,0 +1,20 @@
+using System.ComponentModel.DataAnnotations;
+using PlatformBaseLibrary;
+namespace CoreDomain
+{
+   /// <summary>
+   /// Minimal lookup shape, only the id and display name.
+   /// </summary>
+   public class CityMasterDTO: Base
+    {
+        public CityMasterDTO()
+        {
+
+        }
+        #region Public Properties
+        public int ID { get; set; }
+
+        public string Name { get; set; }
+        #endregion
+    }
+}

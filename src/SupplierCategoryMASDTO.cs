@@ -1,0 +1,18 @@
+namespace CoreDomain
+{
+    /// <summary>
+    /// Supplier category master. The name is capped at 100 characters.
+    /// </summary>
+    public class SupplierCategoryMASDTO : PlatformBaseLibrary.Base
+    {
+        public SupplierCategoryMASDTO()
+        {
+
+        }
+        [System.ComponentModel.DataAnnotations.Required]
+        public int Id { get; set; }
+        [System.ComponentModel.DataAnnotations.StringLength(100, ErrorMessage = "Please enter a value less than 100 characters long.")]
+        public string SupplierCatName { get; set; }
+
+    }
+}
