@@ -1,0 +1,9 @@
+namespace PlatformBaseLibrary
+{
+    /// <summary>
+    /// Platform base type of the transaction records; it is itself a Base.
+    /// </summary>
+    public class TransactionBase : Base
+    {
+    }
+}
