@@ -99,7 +99,6 @@ public class DoctorAppointmentSlotDTO : TransactionBase
     [StringLength(500, ErrorMessage = "Please enter a value less than 500 characters long.")]
     public string Files { get; set; }
 
-    [StringLength(-1, ErrorMessage = "Please enter a value less than -1 characters long.")]
     public string HealthConcern { get; set; }
 
     public int? ScheduleType { get; set; }

@@ -34,7 +34,6 @@ public class FormFormulaDTO : Base
   [Required]
     public int FieldId { get; set; }
 
-    [StringLength(-1, ErrorMessage = "Please enter a value less than -1 characters long.")]
     public string FormCondition { get; set; }
 
     [StringLength(150, ErrorMessage = "Please enter a value less than 150 characters long.")]

@@ -59,7 +59,6 @@ public class FormMasterDTO : Base
     [StringLength(200, ErrorMessage = "Please enter a value less than 200 characters long.")]
     public string ModuleSubtype { get; set; }
 
-    [StringLength(-1, ErrorMessage = "Please enter a value less than -1 characters long.")]
     public string FormImage { get; set; }
 
     /// <summary>

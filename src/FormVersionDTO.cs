@@ -35,7 +35,6 @@ public class FormVersionDTO : Base
 
     public int? VersionNo1 { get; set; }
 
-    [StringLength(-1, ErrorMessage = "Please enter a value less than -1 characters long.")]
     public string FileLocation { get; set; }
 
     public bool? IsDeleted { get; set; }

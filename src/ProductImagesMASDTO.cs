@@ -17,6 +17,5 @@ public class ProductImagesMASDTO : Base
     
     public int? ItemId {get; set;}
     
-    [StringLength(-1, ErrorMessage = "Please enter a value less than -1 characters long.")]
     public string ImageFile {get; set;}
     }

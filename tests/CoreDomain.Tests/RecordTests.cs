@@ -34,6 +34,22 @@ namespace CoreDomain.Tests
         }
 
         [Fact]
+        public void UnboundedTextMembersValidateAtAnyLength()
+        {
+            var text = new string('x', 5000);
+            object[] records =
+            {
+                new DoctorAppointmentSlotDTO { HealthConcern = text },
+                new FormFormulaDTO { FormCondition = text },
+                new FormMasterDTO { FormImage = text },
+                new FormVersionDTO { FileLocation = text },
+                new ProductImagesMASDTO { ImageFile = text }
+            };
+            foreach (var record in records)
+                Assert.Empty(Validate(record));
+        }
+
+        [Fact]
         public void RequestBodiesUseTheCloudApiFieldNames()
         {
             var request = new MediaTemplateMessageRequestDTO
