@@ -33,10 +33,6 @@ public class CreateHMSTaskDTO :
     [StringLength(100, ErrorMessage = "Please enter a value less than 100 characters long.")]
     public string? TaskName { get; set; }
 
-    /// <summary>
-    /// Descriptions are capped at 16 characters, so a longer text fails validation.
-    /// </summary>
-    [StringLength(16, ErrorMessage = "Please enter a value less than 16 characters long.")]
     public string? TaskDescription { get; set; }
     public DateTime? StartDate { get; set; }
     public DateTime? EndDate { get; set; }

@@ -33,10 +33,6 @@ namespace CoreDomain
         /// </summary>
         public TimeOnly? VisitTime { get; set; }
 
-        /// <summary>
-        /// Notes is capped at 16 characters, and null passes.
-        /// </summary>
-        [StringLength(16, ErrorMessage = "Please enter a value less than 16 characters long.")]
         public string Notes { get; set; }
 
         public bool? IsDeleted { get; set; }

@@ -29,10 +29,6 @@ namespace CoreDomain
         [StringLength(100, ErrorMessage = "Please enter a value less than 100 characters long.")]
         public string TaskName { get; set; }
 
-        /// <summary>
-        /// Capped at 16 characters, while TaskName allows 100; longer text fails validation.
-        /// </summary>
-        [StringLength(16, ErrorMessage = "Please enter a value less than 16 characters long.")]
         public string TaskDescription { get; set; }
 
         public DateTime? StartDate { get; set; }

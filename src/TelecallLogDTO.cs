@@ -28,15 +28,9 @@ public class TeleCallLogDTO :
     [StringLength(255, ErrorMessage = "Please enter a value less than 255 characters long.")]
     public string? CallRecordingURL { get; set; }
 
-    /// <summary>
-    /// Notes and FollowUpNotes are each capped at 16 characters, unlike the 255-character recording
-    /// URL.
-    /// </summary>
-    [StringLength(16, ErrorMessage = "Please enter a value less than 16 characters long.")]
     public string? Notes { get; set; }
     public DateTime? FollowUpDate { get; set; }
 
-    [StringLength(16, ErrorMessage = "Please enter a value less than 16 characters long.")]
     public string? FollowUpNotes { get; set; }
     public bool? IsDeleted { get; set; }
     public DateTime? CreatedDate { get; set; }

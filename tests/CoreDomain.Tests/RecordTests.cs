@@ -43,7 +43,12 @@ namespace CoreDomain.Tests
                 new FormFormulaDTO { FormCondition = text },
                 new FormMasterDTO { FormImage = text },
                 new FormVersionDTO { FileLocation = text },
-                new ProductImagesMASDTO { ImageFile = text }
+                new ProductImagesMASDTO { ImageFile = text },
+                new CreateHMSTaskDTO { TaskDescription = text },
+                new TaskDTO { TaskDescription = text },
+                new ServicePipeLineTaskDTO { TaskDescription = text },
+                new SiteVisitDTO { Notes = text },
+                new TeleCallLogDTO { Notes = text, FollowUpNotes = text }
             };
             foreach (var record in records)
                 Assert.Empty(Validate(record));
